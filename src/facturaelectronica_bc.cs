@@ -27,19 +27,17 @@ namespace GeneXus.Programs
             // further down.
             ZM0173( 14) ;
             RcdFound73 = 1;
-            // The QR image name and type are copied crosswise below: the stored name becomes the
-            // filetype attribute and the stored type becomes the filename attribute. The PDF name
-            // and type follow the same crossed pattern. Keep these pairings if any of the columns
-            // is renamed or reordered.
+            // The stored QR image and PDF names become the filename attributes and the stored
+            // types the filetype attributes, each right after its column is read.
             A315FEQRImageName = BC000129_A315FEQRImageName[0];
             n315FEQRImageName = BC000129_n315FEQRImageName[0];
-            A314FEQRImage_Filetype = A315FEQRImageName;
+            A314FEQRImage_Filename = A315FEQRImageName;
             A422FEPDFType = BC000129_A422FEPDFType[0];
             n422FEPDFType = BC000129_n422FEPDFType[0];
             A420FEPDF_Filetype = A422FEPDFType;
             A316FEQRImageType = BC000129_A316FEQRImageType[0];
             n316FEQRImageType = BC000129_n316FEQRImageType[0];
-            A314FEQRImage_Filename = A316FEQRImageType;
+            A314FEQRImage_Filetype = A316FEQRImageType;
             A421FEPDFName = BC000129_A421FEPDFName[0];
             n421FEPDFName = BC000129_n421FEPDFName[0];
             A420FEPDF_Filename = A421FEPDFName;

@@ -43,6 +43,8 @@ public class FacturaElectronicaTests
       Assert.Equal(new DateTime(2026, 11, 30), bc.A7FEIDDocFchEmis);
       Assert.True(bc.A224FECabAptaResumen);
       Assert.Equal(new byte[] {1, 2, 3}, bc.A314FEQRImage);
+      Assert.Equal(("qr7.png", "png", "fe7.pdf", "pdf"),
+         (bc.A314FEQRImage_Filename, bc.A314FEQRImage_Filetype, bc.A420FEPDF_Filename, bc.A420FEPDF_Filetype));
       Assert.Equal((false, true, ""), (bc.n15FEEMIRznSoc, bc.n5FEIDDocSerie, bc.A5FEIDDocSerie));
 
       bc.LoadKey(Key(8));
